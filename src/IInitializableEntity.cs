@@ -1,0 +1,7 @@
+namespace Timberborn.EntitySystem
+{
+    public interface IInitializableEntity
+    {
+        void InitializeEntity();
+    }
+}
