@@ -22,12 +22,11 @@ namespace Timberborn.ForestryEffects
         public void SetRotation(float angle, Vector3 axis)
         {
             Quaternion rotation = Quaternion.AngleAxis(angle, axis);
-            Vector3 vector = _basePosition - _center;
-            Vector3 vector2 = rotation * vector;
+            Vector3 offset = _basePosition - _center;
             // Pivots about the stored centre: the offset from centre to base is turned, and the
             // angle is world-space because it is applied before the base rotation. Every call
             // starts from the base pose, so angles never accumulate.
-            TransformFast.SetPositionAndRotation(_center + vector2, rotation * _baseRotation);
+            TransformFast.SetPositionAndRotation(_center + rotation * offset, rotation * _baseRotation);
         }
 
         public void Reset()
